@@ -107,17 +107,22 @@ namespace Java.Interop
 
         public unsafe int InvokeNonvirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
         {
-            return (int) JavaVM.Invoke (JavaVM.FindMethod (Class, encodedMember, false), self.PeerReference.Handle, parameters)!;
+            return (int) Call (encodedMember, self, parameters)!;
         }
 
         public unsafe JniObjectReference InvokeNonvirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
         {
-            return new JniObjectReference (JavaVM.NewRef (JavaVM.Invoke (JavaVM.FindMethod (Class, encodedMember, false), self.PeerReference.Handle, parameters)));
+            return new JniObjectReference (JavaVM.NewRef (Call (encodedMember, self, parameters)));
         }
 
         public unsafe void InvokeNonvirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
         {
-            JavaVM.Invoke (JavaVM.FindMethod (Class, encodedMember, false), self.PeerReference.Handle, parameters);
+            Call (encodedMember, self, parameters);
+        }
+
+        unsafe object? Call (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
+        {
+            return JavaVM.Invoke (JavaVM.FindMethod (Class, encodedMember, false), self.PeerReference.Handle, parameters);
         }
     }
 
